@@ -1,0 +1,71 @@
+using IXLAVO.Integriti.Integration.Interface;
+using IXLAVO.Integriti.Integration.Interface.InterfaceTypes;
+using IXLAVO.Integration.Util;
+using Calranex.OBMEREN.VSOMWebService2;
+using System;
+using System.Linq;
+using System.Reflection;
+
+namespace CalranexPlugin.PluginDescription
+{
+    public static class CalranexCommandInvoker
+    {
+        public static bool InvokeCommand(DeviceInfo deviceInfo, long commandId, string serializedCommandData)
+        {
+            LoggingOracle.LogInfo(CalranexPluginDescription.PluginName, 20, false);
+            var command = IntegrationSerializeHelper.DeserializeItem<BaseCommand>(serializedCommandData);
+
+            // A recorder runs its own commands; any other device is assumed to be a camera and its
+            // parent is taken as the recorder. A null parent fails on the next line.
+            var deviceToInvokeOn = deviceInfo.DeviceType == DeviceType.CalranexRecorder
+                        ? deviceInfo
+                        : deviceInfo.Parent;
+
+            var recorderData = IntegrationSerializeHelper.DeserializeItem<CalranexRecorderData>(deviceToInvokeOn.SerializedData);
+            var logger = new LoggingOracle(MethodBase.GetCurrentMethod(), CalranexPluginDescription.PluginName, recorderData.Name);
+
+            // Only command id 1 is handled; any other id falls through to the exception at the
+            // end, so the method never returns false.
+            if (commandId == 1)
+            {
+                var dataToSend = command as CalranexPtzCommandData;
+                logger.LogSend(deviceInfo, nameof(WellknownCommand.PtzPreset), $"{nameof(dataToSend.ptzPresetNumber)}: {dataToSend.ptzPresetNumber}");
+                // The lambda runs synchronously inside InvokeCallOnDevice, so any exception thrown
+                // in it propagates out of InvokeCommand and true is not returned.
+                InvokeCallOnDevice(logger, deviceToInvokeOn, vsom => 
+                {
+                var cameraRef = vsom.getCameraRefFromDeviceRef(deviceInfo.SerializedData);
+                if (cameraRef == null)
+                    throw new Exception($"Could not get reference to Calranex Device: {nameof(deviceInfo)}[\'{deviceInfo.Name}\']");
+
+                var presets = vsom.getPtzPresets(cameraRef);
+                // A missing preset list or an unconfigured preset number gives null here and is
+                // reported by the throw below.
+                var ptzPreset = presets?.cameraPtzPreset?.FirstOrDefault(x => x.presetNum == dataToSend.ptzPresetNumber);
+                if (ptzPreset == null)
+                    throw new Exception($"Dont have the PTZ Preset number {dataToSend?.ptzPresetNumber} configured");
+
+                vsom.gotoPtzPreset(presets.cameraRef, ptzPreset);
+            });
+                return true;
+            }
+
+            throw new Exception($"Cannot handle {nameof(commandId)}: {commandId}");
+        }
+
+        private static void InvokeCallOnDevice(LoggingOracle logger, DeviceInfo deviceInfo, Action<VsomServices> call)
+        {
+            var vsom = CalranexSDKManager.GetServiceForDevice(deviceInfo);
+            logger.BeginOperation(deviceInfo);
+            call(vsom);
+            logger.EndOperation(deviceInfo);
+            // Runs only after a successful call. If the recorder is no longer available, its
+            // cached service is disposed so that the next command makes a new one.
+            if (!CalranexSDKManager.IsAvailable(deviceInfo.id))
+            {
+                CalranexSDKManager.DisposeService(deviceInfo.id);
+                logger.ReportFailure(deviceInfo);
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Calranex.OBMEREN.VSOMWebService2 {
+    using System.Xml.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getHealthCountSummaryResponse", WrapperNamespace="http://intf.services.ism.vs.obmeren.calranex.com", IsWrapped=true)]
+    public partial class getHealthCountSummaryResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://intf.services.ism.vs.obmeren.calranex.com", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Calranex.OBMEREN.VSOMWebService2.deviceHealthCountSummary @return;
+        
+        public getHealthCountSummaryResponse1() {
+        }
+        
+        public getHealthCountSummaryResponse1(Calranex.OBMEREN.VSOMWebService2.deviceHealthCountSummary @return) {
+            this.@return = @return;
+        }
+    }
+}

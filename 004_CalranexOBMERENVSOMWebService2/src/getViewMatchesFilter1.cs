@@ -1,0 +1,30 @@
+namespace Calranex.OBMEREN.VSOMWebService2 {
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.Diagnostics;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="getViewMatchesFilter", WrapperNamespace="http://intf.services.ism.vs.obmeren.calranex.com", IsWrapped=true)]
+    public class getViewMatchesFilter1 {
+        
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [MessageBodyMemberAttribute(Namespace="http://intf.services.ism.vs.obmeren.calranex.com", Order=0)]
+        public baseObjectRef @ref;
+        
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [MessageBodyMemberAttribute(Namespace="http://intf.services.ism.vs.obmeren.calranex.com", Order=1)]
+        public multiPaneViewFilter filter;
+        
+        public getViewMatchesFilter1() {
+        }
+        
+        public getViewMatchesFilter1(baseObjectRef @ref, multiPaneViewFilter filter) {
+            this.@ref = @ref;
+            this.filter = filter;
+        }
+    }
+}
