@@ -1,6 +1,7 @@
 using IXLAVO.Integriti.Integration.Interface;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 
 namespace CalranexPlugin
@@ -29,6 +30,7 @@ namespace CalranexPlugin
         /// </summary>
         [Category("Streaming")]
         [ComboBox]
+        [TypeConverter(typeof(ComboBoxConverter))]
         [DisplayName("Media Server URL")]
         [Description("Select the URL of the Media Server to use for the selected Camera. If left empty, the address from the parent Recorder will be used.")]
         public string MediaServerURL { get; set; }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.Channels;
 using System.Xml.Serialization;
@@ -17,9 +18,9 @@ namespace CalranexPlugin
         {
             // These flags are set to true in the base class settings and are separate from the
             // string values typed into the connection fields.
-            Address = true;
-            Username = true;
-            Password = true;
+            UsesAddress = true;
+            UsesUsername = true;
+            UsesPassword = true;
 
             // The default poll interval is 30 seconds. A new recorder starts with this value until
             // it is edited.
@@ -77,6 +78,7 @@ namespace CalranexPlugin
         [Category("Monitoring")]
         [Display(GroupName = "Monitoring/")]
         [EnumList(typeof(AlertTypes))]
+        [Editor(typeof(EnumListEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string ValidAlerts { get; set; }
 
         [DisplayName("Monitor Events")]
@@ -90,6 +92,7 @@ namespace CalranexPlugin
         [Description("Allows the types of Events received from the Server to be filtered based on event type.\r\nSelect the event types to be monitored from the dropdown list.")]
         [Category("Monitoring")]
         [EnumList(typeof(EventTypes))]
+        [Editor(typeof(EnumListEditor), typeof(System.Drawing.Design.UITypeEditor))]
         [Display(GroupName = "Monitoring/")]
         public string ValidEvents { get; set; }
 

@@ -1,4 +1,6 @@
+using AxMPClientXMLAxLib;
 using Calranex.OBMEREN.VSOMWebService2;
+using CalranexPlugin.PluginDescription;
 using Integration.Common;
 using IXLAVO.Integration.Util;
 using IXLAVO.Integriti.Integration.Interface;
@@ -50,8 +52,8 @@ namespace CalranexPlugin
         public CalranexVideoViewer(DeviceInfo deviceInfo)
         {
             this.vmdon = deviceInfo;
-            this.settings = IntegrationSerializeHelper.DeserializeItem<CalranexRecorderData>(deviceInfo.ParentEquipment);
-            this.cameraData = IntegrationSerializeHelper.DeserializeItem<CalranexCameraData>(deviceInfo) ?? new CalranexCameraData();
+            this.settings = IntegrationSerializeHelper.DeserializeItem<CalranexRecorderData>(deviceInfo.ParentEquipment.SerializedData);
+            this.cameraData = IntegrationSerializeHelper.DeserializeItem<CalranexCameraData>(deviceInfo.SerializedData) ?? new CalranexCameraData();
             this.logger = new LoggingOracle(this.GetType().Assembly, this.GetType().Namespace, this.settings.Name);
             errorControl = new VideoErrorControl();
         }
@@ -101,7 +103,7 @@ namespace CalranexPlugin
             // others or abort setup. Failures are only logged.
             try
             {
-                this.vxControlPane.EnableVideoTitle(this.settings.DisplayCameraName ? 1 : 0);
+                this.vxControlPane.EnableVideoTitle(this.settings.ShowVideoTitle ? 1 : 0);
             }
             catch (Exception ex)
             {
@@ -111,7 +113,7 @@ namespace CalranexPlugin
             // explicityly enable timestamp
             try
             {
-                this.vxControlPane.EnableTimeStamp(this.settings.DisplayTime ? 1 : 0);
+                this.vxControlPane.EnableTimeStamp(this.settings.ShowTimeStamp ? 1 : 0);
             }
             catch (Exception ex)
             {
@@ -121,7 +123,7 @@ namespace CalranexPlugin
             // explicityly enable network status indicator
             try
             {
-                this.vxControlPane.EnableNetworkIndicator(this.settings.DisplayConnectionStatus ? 1 : 0);
+                this.vxControlPane.EnableNetworkIndicator(this.settings.ShowNetworkIndicator ? 1 : 0);
             }
             catch (Exception ex)
             {
@@ -145,10 +147,10 @@ namespace CalranexPlugin
 
             // get track/stream URL for new device
 
-            playbackResourcePath = $"vsom://{cameraData.VMSMediaPlayIP ?? settings.IPAddress}/media/device/{vmdon.ModuleAddress}";
+            playbackResourcePath = $"vsom://{cameraData.MediaServerURL ?? settings.Address}/media/device/{vmdon.ModuleAddress}";
 
             // get hostname and object ref from device address
-            this.cameraRef = this.vsom.getBaseObject2(vmdon.ModuleAddress as string);
+            this.cameraRef = CalranexRefreshChildDevices.GetCameraRef(this.vsom, vmdon.ModuleAddress as string);
 
             // This should never happen.
             if (cameraRef == null)
@@ -161,7 +163,7 @@ namespace CalranexPlugin
 
             // The token lifetime is configured in minutes and converted to whole seconds. For
             // example, 30 minutes becomes 1800.
-            this.securityToken = this.vsom.SecurityService.getSecurityToken(cameraRef, (int)TimeSpan.FromMinutes(cameraData.SecurityTokenLifetime).TotalSeconds);
+            this.securityToken = this.vsom.DeviceManager.getSecurityToken(cameraRef, (int)TimeSpan.FromMinutes(cameraData.StreamTokenExpiryMins).TotalSeconds);
 
             //update the Camera time every second on every connected viewer.
 
@@ -349,6 +351,33 @@ namespace CalranexPlugin
 
         }
 
+        /// <summary>
+        /// Moves playback to the start of the camera's first clip after the current playback time;
+        /// outside playback the time is stored for the next playback command.
+        /// </summary>
+        private void DoPlaybackNextClip()
+        {
+            var epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+            var current = this.selectedViewerMode == StreamMode.Playback ? vxControlPane.GetUTCTime() : (long)playbackTime.Subtract(epoch).TotalMilliseconds;
+            var filter = new clipInfoFilter()
+            {
+                byDeviceRefs = new[] { this.cameraRef },
+                byAfterStartTimeUTC = current,
+                byAfterStartTimeUTCSpecified = true,
+                pageInfo = new pageInfo() { limit = 1 }
+            };
+            var clip = this.vsom.ClipService.getClipInfos(filter)?.items?.FirstOrDefault() as clipInfo;
+            if (clip == null)
+            {
+                errorControl.Show($"There is no later clip for {this.vmdon.Path}.");
+                return;
+            }
+
+            var start = epoch.AddMilliseconds(clip.startTimeUTC);
+            this.logger.Info(this.vmdon, "next clip", start.ToString("o"));
+            GotoPlaybackTime(start, this.selectedViewerMode == StreamMode.Playback);
+        }
+
         public PlaybackCommand GetPlaybackMode()
         {
             // Always reports Unknown, since the mode is not tracked.
@@ -369,7 +398,7 @@ namespace CalranexPlugin
 
             // In playback, or when digital scanning is enabled, PTZ commands go to the digital
             // controller that pans and zooms the displayed image rather than moving the camera.
-            if (this.selectedViewerMode == StreamMode.Playback || cameraData.DigitalScanEnabled)
+            if (this.selectedViewerMode == StreamMode.Playback || cameraData.UseDigitalPtz)
             {
                 this.ptzController.SendPtzCommand(command, argument);
                 return;
@@ -453,7 +482,7 @@ namespace CalranexPlugin
             this.logger.Log(Priority.Debug, "Configuring PTZ for " + this.vmdon.Path + ".");
             // The base URL ends at "/media/device/" and the module address is passed separately.
             // Unlike playbackResourcePath, it is not appended here.
-            ptzControl.Init(String.Format( @"vsom://{0}/media/device/", this.cameraData.VMSMediaPlayIP ?? this.settings.IPAddress), this.vmdon.ModuleAddress as string, this.securityToken);
+            ptzControl.Init(String.Format( @"vsom://{0}/media/device/", this.cameraData.MediaServerURL ?? this.settings.Address), this.vmdon.ModuleAddress as string, this.securityToken);
             this.ptzConfigured = true;
         }
 
@@ -469,7 +498,7 @@ namespace CalranexPlugin
 
             if (hasAudio == 0)
             {
-                this.logger.Log(Priority.Warning, String.Format(Strings.AudioCommandNotSupported, command, argument, this.vmdon.Path));
+                this.logger.Log(Priority.Warning, String.Format(Strings.AudioCommandNotSupported, command, this.vmdon.Path));
                 return;
             }
 

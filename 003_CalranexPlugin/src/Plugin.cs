@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using VSOMWebService;
+using Calranex.OBMEREN.VSOMWebService2;
 using IXLAVO.Integration.Util;
 using System.Security.Cryptography;
 using IXLAVO.Integriti.Integration.Interface;
 using IXLAVO.Integriti.Integration.Interface.InterfaceTypes;
-using IXLAVO.Integriti.Integration.Interface.InterfaceTypes.AlarmQuery;
-using IXLAVO.Integriti.Integration.Interface.InterfaceTypes.DatabaseQuery;
-using IXLAVO.Integriti.Integration.Interface.InterfaceTypes.EntityInformation;
-using IXLAVO.Integriti.Integration.Interface.InterfaceTypes.ContinuousCommands;
-using IXLAVO.Integriti.Integration.Interface.Object;
+using System.ComponentModel;
 using System.ServiceModel.Channels;
 using System.Xml.Serialization;
 
@@ -38,13 +34,15 @@ namespace CalranexPlugin
         [Category("Command Details")]
         [DisplayName("Ptz Id")]
         public Int32 PtzId { get; set; }
+
+        public const string CommandName = "PTZ Preset";
     }
 
     public class CalranexPluginHost : IPluginHost
     {
         public List<IPluginDescription> GetPluginDescriptors()
         {
-            return new List<IPluginDescription>() { new CalranexPluginDescriptor() };
+            return new List<IPluginDescription>() { new PluginDescription.CalranexPluginDescription() };
         }
     }
 
@@ -85,6 +83,17 @@ namespace CalranexPlugin
             }
         }
 
+        /// <summary>
+        /// A recorder is available while its cached service still holds a logged-in session.
+        /// </summary>
+        internal static bool IsAvailable(Guid givenKey)
+        {
+            lock (_sdkLocker)
+            {
+                return _serviceDictionary.TryGetValue(givenKey, out var service) && service.authInfo != null;
+            }
+        }
+
         internal static void DisposeService(Guid givenKey)
         {
             lock (_sdkLocker)
@@ -122,27 +131,27 @@ namespace CalranexPlugin
             {
                 // The full attribute string is the change key. Any edit to it, even just an
                 // overlay flag, forces the service to be rebuilt.
-                var dataObject = IntegrationSerializeHelper.DeserializeItem<CalranexRecorderData>(calranexDevice.Attributes);
-                var loggingOracle = IXLAVO.Integration.Util.LoggingOracle.GetInstance(PluginDescriptor.NameS, PluginDescriptor.VersionS, IntegrationSerializeHelper.SerializeItem(dataObject));
-                if (_deviceDictionary.TryGetValue(calranexDevice.ID, out var tempDevice))
+                var dataObject = IntegrationSerializeHelper.DeserializeItem<CalranexRecorderData>(calranexDevice.SerializedData);
+                var loggingOracle = IXLAVO.Integration.Util.LoggingOracle.GetInstance(PluginDescription.CalranexPluginDescription.IntegrationName, PluginDescription.CalranexPluginDescription.REQUIRED_VERSION_NUMBER.ToString(), IntegrationSerializeHelper.SerializeItem(dataObject));
+                if (_deviceDictionary.TryGetValue(calranexDevice.HostID, out var tempDevice))
                 {
                     // This comparison is on strings, so it checks the serialized settings by
                     // content and not by reference.
-                    if (tempDevice.Attributes != calranexDevice.Attributes)
+                    if (tempDevice.SerializedData != calranexDevice.SerializedData)
                     {
                         // We have an object and the connection details are different so lets remake it.
                         loggingOracle.LogMessage($"Settings have changed, recreating SDK", StatusMessage.LOG_LEVEL_TRACE);
                         // Dispose
-                        DisposeService(calranexDevice.ID);
+                        DisposeService(calranexDevice.HostID);
                     }
                 }
 
                 // Update
-                _deviceDictionary[calranexDevice.ID] = calranexDevice;
+                _deviceDictionary[calranexDevice.HostID] = calranexDevice;
                 
                 // This service is reused only when the settings are unchanged, because
                 // DisposeService has already removed the entry if they changed.
-                if (_serviceDictionary.TryGetValue(calranexDevice.ID, out var _tmpService))
+                if (_serviceDictionary.TryGetValue(calranexDevice.HostID, out var _tmpService))
                 {
                     loggingOracle.LogMessage($"Re-using SDK for '{dataObject.Address}'", StatusMessage.LOG_LEVEL_TRACE);
                     return _tmpService;
@@ -153,7 +162,7 @@ namespace CalranexPlugin
 
                 // The service is cached before it is returned, so the next call for this device ID
                 // gets the same instance.
-                _serviceDictionary[calranexDevice.ID] = service;
+                _serviceDictionary[calranexDevice.HostID] = service;
 
                 return service;
             }

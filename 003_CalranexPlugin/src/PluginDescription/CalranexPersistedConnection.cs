@@ -7,8 +7,8 @@ using System.Threading;
 using Calranex.OBMEREN.VSOMWebService2;
 
 using IXLAVO.Integration.Util;
-using IXLAVO.Quavotra.Integration.Interface;
-using IXLAVO.Quavotra.Integration.Interface.InterfaceTypes;
+using IXLAVO.Integriti.Integration.Interface;
+using IXLAVO.Integriti.Integration.Interface.InterfaceTypes;
 
 namespace CalranexPlugin.PluginDescription
 {
@@ -77,7 +77,7 @@ namespace CalranexPlugin.PluginDescription
         /// Once armed it keeps firing every 60 seconds, and it is never set back to Infinite.
         /// </summary>
         private static Timer s_reconnectThread = new Timer(ReconnectThreadInstance, null, Timeout.Infinite, (int)TimeSpan.FromSeconds(60).TotalMilliseconds);
-        private static IHostInterface s_hostInterface => IRInterface.Instance();
+        private static IHostInterface s_hostInterface => CalranexPluginDescription.HostInterface;
 
         /// <summary>
         /// Determines if there is a currently active connection for the given device, and an active
@@ -121,7 +121,7 @@ namespace CalranexPlugin.PluginDescription
         /// <returns></returns>
         private static CalranexConnectionDetails ParseConnectionDetails(DeviceInfo deviceInfo)
         {
-            CalranexRecorderData recorderData = IntegrationSerializeHelper.DeserializeItem<CalranexRecorderData>(deviceInfo.ExtendedProperties);
+            CalranexRecorderData recorderData = IntegrationSerializeHelper.DeserializeItem<CalranexRecorderData>(deviceInfo.SerializedData);
             CalranexConnectionDetails connDetails = new CalranexConnectionDetails();
 
             // Create the connection parameters
@@ -131,11 +131,10 @@ namespace CalranexPlugin.PluginDescription
             // Polling starts from the moment of connection, so events and alerts raised before
             // this time are never fetched.
             connDetails.LastAlertsCheck = DateTime.UtcNow;
-            connDetails.ValidEventTypes = Misc.ConvertCommaSeparatedStringToEnumList<eventTypesEnum>(recorderData.DisplayEventTypes);
-            // Both lists are parsed from the same DisplayEventTypes string, once as event types
-            // and once as alert types.
-            connDetails.ValidAlertTypes = Misc.ConvertCommaSeparatedStringToEnumList<alertTypeEnum>(recorderData.DisplayEventTypes);
-            connDetails.Logger = new LoggingOracle(CalranexSDKManager.PluginName, IRInterface.Instance(), recorderData.MonitorName);
+            connDetails.ValidEventTypes = Misc.ConvertCommaSeparatedStringToEnumList<eventTypesEnum>(recorderData.ValidEvents);
+            // The alert types are parsed from ValidAlerts, as the event types are from ValidEvents.
+            connDetails.ValidAlertTypes = Misc.ConvertCommaSeparatedStringToEnumList<alertTypeEnum>(recorderData.ValidAlerts);
+            connDetails.Logger = new LoggingOracle(CalranexPluginDescription.IntegrationName, CalranexPluginDescription.HostInterface, recorderData.MonitorName);
 
             return connDetails;
         }
@@ -172,7 +171,7 @@ namespace CalranexPlugin.PluginDescription
         private static void ConfigureConnectionEvents(CalranexConnectionDetails details)
         {
             // Only poll the server when something is being monitored
-            if (details.LoginDetails.MonitorEvents || details.LoginDetails.MonitorAlerts || details.LoginDetails.MonitorDeviceStatus)
+            if (details.LoginDetails.MonitorEvents || details.LoginDetails.MonitorAlerts || details.LoginDetails.MonitorState)
             {
                 details.Running = true;
                 details.CheckEventsThread = new Thread(new ParameterizedThreadStart(CheckEvents));
@@ -187,7 +186,7 @@ namespace CalranexPlugin.PluginDescription
         private static void ConfigureConnectionAlerts(CalranexConnectionDetails details)
         {
             // Report the current state of every camera on the server that matches a configured device
-            foreach (baseObjectRef cameraRef in CalranexSDKManager.GetCameraReferences(details.Connection))
+            foreach (baseObjectRef cameraRef in CalranexRefreshChildDevices.GetCameraRefs(details.Connection))
             {
                 // Cameras are matched to child devices by the child's Tag holding the camera
                 // refUid. Cameras with no matching child are skipped.
@@ -197,7 +196,7 @@ namespace CalranexPlugin.PluginDescription
                 {
                     // Store the device against the camera reference
                     details.CameraDictionary[cameraRef.refUid] = deviceInfo;
-                    camera alertcamera = details.Connection.DeviceService.getCameraDetails(cameraRef);
+                    camera alertcamera = details.Connection.DeviceManager.getCameraDetails(cameraRef);
 
                     details.Logger.UpdateDeviceState(deviceInfo.HostID, TranslatesAggregateStateIntDeviceState(alertcamera.deviceState.aggregateState), alertcamera.deviceState.aggregateState.ToString());
                 }
@@ -340,7 +339,7 @@ namespace CalranexPlugin.PluginDescription
 
             if (details == null)
             {
-                LoggingOracle.LogMissingConnectionDetails(new LoggingOracle(CalranexSDKManager.PluginName));
+                LoggingOracle.LogMissingConnectionDetails(new LoggingOracle(CalranexPluginDescription.IntegrationName));
                 return;
             }
 
@@ -350,10 +349,10 @@ namespace CalranexPlugin.PluginDescription
                 {
                     CheckForEvents(details);
 
-                    // Sleeps for RetryTime seconds between polls; RetryTime is read on every pass,
+                    // Sleeps for RefreshRate seconds between polls; RefreshRate is read on every pass,
                     // so a changed value takes effect on the next loop. A value of zero makes the
                     // loop poll with no pause.
-                    Thread.Sleep(TimeSpan.FromSeconds(details.LoginDetails.RetryTime));
+                    Thread.Sleep(TimeSpan.FromSeconds(details.LoginDetails.RefreshRate));
                 }
                 catch (ThreadAbortException)
                 {
@@ -364,7 +363,7 @@ namespace CalranexPlugin.PluginDescription
                     details.Logger.LogError(string.Format("CheckEvents - CheckForEvents error on recorder {0}", details.Device.Name), ex);
                     try
                     {
-                        Thread.Sleep(TimeSpan.FromSeconds(details.LoginDetails.RetryTime));
+                        Thread.Sleep(TimeSpan.FromSeconds(details.LoginDetails.RefreshRate));
                     }
                     catch (Exception)
                     { } // ignore any sleep error
@@ -385,7 +384,7 @@ namespace CalranexPlugin.PluginDescription
                 {
                     sortOrder = sortOrderEnum.ascending,
                     sortOrderSpecified = true,
-                    name = alertSortCriteriaEnum.time,
+                    name = alertSortCriteriaEnum.alertTime,
                     nameSpecified = true
                 },
                 byAfterAlertTimeUTC = ((long)details.LastAlertsCheck.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds).ToString(),
@@ -419,7 +418,7 @@ namespace CalranexPlugin.PluginDescription
             try
             {
                 /* get alert details to return the current status */
-                camera alertcamera = details.Connection.DeviceService.getCameraDetails(theAlert.deviceRef);
+                camera alertcamera = details.Connection.DeviceManager.getCameraDetails(theAlert.deviceRef);
                 
                 details.Logger.UpdateDeviceState(deviceInfo, details.Device, TranslatesAggregateStateIntDeviceState(alertcamera.deviceState.aggregateState), alertcamera.deviceState.aggregateState.ToString());
             }
@@ -626,20 +625,17 @@ namespace CalranexPlugin.PluginDescription
             }
         }
         /// <summary>
-        /// warning and maintenance both count as Normal. off and any value not listed count as
-        /// Offline.
+        /// ok and warning count as Normal, critical as Alert; any other value counts as Offline.
         /// </summary>
         private static DeviceState TranslatesAggregateStateIntDeviceState(aggrStateEnum aggregateState)
         {
             switch (aggregateState)
             {
-                case aggrStateEnum.normal:
+                case aggrStateEnum.ok:
                 case aggrStateEnum.warning:
-                case aggrStateEnum.maintenance:
                     return DeviceState.Normal;
                 case aggrStateEnum.critical:
                     return DeviceState.Alert;
-                case aggrStateEnum.off:
                 default:
                     return DeviceState.Offline;
             }

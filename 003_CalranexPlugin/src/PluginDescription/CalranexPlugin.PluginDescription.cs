@@ -12,40 +12,40 @@ namespace CalranexPlugin.PluginDescription
     {
         public static bool InvokeCommand(DeviceInfo deviceInfo, long commandId, string serializedCommandData)
         {
-            LoggingOracle.LogInfo(CalranexPluginDescription.PluginName, 20, false);
+            LoggingOracle.LogInfo(CalranexPluginDescription.IntegrationName, 20, false);
             var command = IntegrationSerializeHelper.DeserializeItem<BaseCommand>(serializedCommandData);
 
             // A recorder runs its own commands; any other device is assumed to be a camera and its
             // parent is taken as the recorder. A null parent fails on the next line.
-            var deviceToInvokeOn = deviceInfo.DeviceType == DeviceType.CalranexRecorder
+            var deviceToInvokeOn = deviceInfo.GetDeviceType() == DeviceType.Driver
                         ? deviceInfo
-                        : deviceInfo.Parent;
+                        : deviceInfo.ParentEquipment;
 
             var recorderData = IntegrationSerializeHelper.DeserializeItem<CalranexRecorderData>(deviceToInvokeOn.SerializedData);
-            var logger = new LoggingOracle(MethodBase.GetCurrentMethod(), CalranexPluginDescription.PluginName, recorderData.Name);
+            var logger = new LoggingOracle(MethodBase.GetCurrentMethod(), CalranexPluginDescription.IntegrationName, recorderData.Name);
 
             // Only command id 1 is handled; any other id falls through to the exception at the
             // end, so the method never returns false.
             if (commandId == 1)
             {
                 var dataToSend = command as CalranexPtzCommandData;
-                logger.LogSend(deviceInfo, nameof(WellknownCommand.PtzPreset), $"{nameof(dataToSend.ptzPresetNumber)}: {dataToSend.ptzPresetNumber}");
+                logger.LogSend(deviceInfo, nameof(WellknownCommand.PtzPreset), $"{nameof(dataToSend.PtzId)}: {dataToSend.PtzId}");
                 // The lambda runs synchronously inside InvokeCallOnDevice, so any exception thrown
                 // in it propagates out of InvokeCommand and true is not returned.
                 InvokeCallOnDevice(logger, deviceToInvokeOn, vsom => 
                 {
-                var cameraRef = vsom.getCameraRefFromDeviceRef(deviceInfo.SerializedData);
+                var cameraRef = CalranexRefreshChildDevices.GetCameraRef(vsom, deviceInfo.ModuleAddress as string);
                 if (cameraRef == null)
                     throw new Exception($"Could not get reference to Calranex Device: {nameof(deviceInfo)}[\'{deviceInfo.Name}\']");
 
-                var presets = vsom.getPtzPresets(cameraRef);
+                var presets = vsom.DeviceManager.getPtzPresets(cameraRef);
                 // A missing preset list or an unconfigured preset number gives null here and is
                 // reported by the throw below.
-                var ptzPreset = presets?.cameraPtzPreset?.FirstOrDefault(x => x.presetNum == dataToSend.ptzPresetNumber);
+                var ptzPreset = presets?.cameraPtzPreset?.FirstOrDefault(x => x.presetNum == dataToSend.PtzId);
                 if (ptzPreset == null)
-                    throw new Exception($"Dont have the PTZ Preset number {dataToSend?.ptzPresetNumber} configured");
+                    throw new Exception($"Dont have the PTZ Preset number {dataToSend?.PtzId} configured");
 
-                vsom.gotoPtzPreset(presets.cameraRef, ptzPreset);
+                vsom.DeviceManager.gotoPtzPreset(presets.cameraRef, ptzPreset);
             });
                 return true;
             }
@@ -61,9 +61,9 @@ namespace CalranexPlugin.PluginDescription
             logger.EndOperation(deviceInfo);
             // Runs only after a successful call. If the recorder is no longer available, its
             // cached service is disposed so that the next command makes a new one.
-            if (!CalranexSDKManager.IsAvailable(deviceInfo.id))
+            if (!CalranexSDKManager.IsAvailable(deviceInfo.HostID))
             {
-                CalranexSDKManager.DisposeService(deviceInfo.id);
+                CalranexSDKManager.DisposeService(deviceInfo.HostID);
                 logger.ReportFailure(deviceInfo);
             }
         }

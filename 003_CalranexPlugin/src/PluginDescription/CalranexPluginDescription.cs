@@ -1,5 +1,4 @@
 using Calranex.OBMEREN.VSOMWebService2;
-using CalranexPlugin.Commands;
 using IXLAVO.Integration.Util;
 using IXLAVO.Integriti.Integration.Interface;
 using IXLAVO.Integriti.Integration.Interface.InterfaceTypes;
@@ -146,7 +145,7 @@ namespace CalranexPlugin.PluginDescription
                 var result = IntegrationSerializeHelper.DeserializeItem<CalranexCameraData>(context.SerializedData) ?? new CalranexCameraData();
                 // Offers the camera's known stream server addresses as the choices for
                 // PreferedServer, each address used both as key and as display text.
-                Reflection.GetPropertyAttribute<CalranexCameraData>(result, "PreferedServer", result.Servers.ToDictionary(s => (object)s, s => s));
+                Reflection.GetPropertyAttribute<CalranexCameraData>(result, "MediaServerURL", result.ValidMediaServerURLs.ToDictionary(s => (object)s, s => s));
                 return result;
             }
 
@@ -198,7 +197,7 @@ namespace CalranexPlugin.PluginDescription
 
                 // Only the recorder driver keeps a watcher, but stopping is passed on for any
                 // device id.
-                CalranexSDKManager.StartServicesWatcher(device);
+                CalranexPersistedConnection.BeginPersistedConnection(device);
 
             }
 
@@ -206,7 +205,7 @@ namespace CalranexPlugin.PluginDescription
 
         public void StopPersistedConnection(Guid deviceId)
         {
-            CalranexSDKManager.EndServicesWatcher(deviceId);
+            CalranexPersistedConnection.StopPersistedConnection(deviceId);
         }
 
 
@@ -253,7 +252,7 @@ namespace CalranexPlugin.PluginDescription
 
         public bool InvokeCommand(DeviceInfo deviceInfo, long commandId, string serializedCommandData)
         {
-            return CommandManager.CommandManager.InvokeCommand(deviceInfo, commandId, serializedCommandData);
+            return CalranexCommandInvoker.InvokeCommand(deviceInfo, commandId, serializedCommandData);
         }
     }
 }

@@ -42,16 +42,17 @@ namespace CalranexPlugin.PluginDescription
                 // The camera's alternate id is used as the device key, and GetCameraRef finds a
                 // camera by that same id.
                 var deviceInfo = DeviceInfo.CreateNew(parentInfo.AssociatedParentId, camera.alternateId, camera.name, DeviceType.Dvr);
+                deviceInfo.Tag = cameraRef.refUid;
 
                 var cData = IntegrationSerializeHelper.DeserializeItem<CalranexCameraData>(deviceInfo.SerializedData) ?? new CalranexCameraData();
 
                 // Every camera gets the address list of all stream servers in the reply, not just
                 // the servers for that camera.
-                cData.Servers = streamingDetails.serverInfo.SelectMany(ser => ser.ipAddresses).ToList();
+                cData.ValidMediaServerURLs = streamingDetails.serverInfo.SelectMany(ser => ser.ipAddresses).ToList();
                 // A saved preference is kept only while it is still among the current addresses;
                 // otherwise it moves to the first one, or null when there are no servers.
-                if (cData.PreferedServer == null || !cData.Servers.Contains(cData.PreferedServer))
-                    cData.PreferedServer = cData.Servers.FirstOrDefault();
+                if (cData.MediaServerURL == null || !cData.ValidMediaServerURLs.Contains(cData.MediaServerURL))
+                    cData.MediaServerURL = cData.ValidMediaServerURLs.FirstOrDefault();
 
                 deviceInfo.SerializedData = IntegrationSerializeHelper.SerializeItem(cData);
 
@@ -61,10 +62,10 @@ namespace CalranexPlugin.PluginDescription
 
             // Outside batch mode the service connection is released after each refresh; in batch
             // mode it is kept for the next device.
-            if (!LoggingOracle.IsRunningInBatchMode(parentInfo.Id))
+            if (!LoggingOracle.IsRunningInBatchMode(parentInfo.HostID))
             {
                 log.AddIsBatchModeFalseComment(parentInfo);
-                CalranexSDKManager.DisposeService(parentInfo.Id);
+                CalranexSDKManager.DisposeService(parentInfo.HostID);
             }
 
             log.LogCompletedEvent(parentInfo, parentInfo.AssociatedParentId, results);
