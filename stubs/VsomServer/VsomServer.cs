@@ -141,16 +141,14 @@ namespace VsomServerStandIn
                     cameraStreamingDetailsRequest streams = args.cameraStreamingDetailsRequest;
                     return new cameraStreamingDetails()
                     {
-                        serverInfo = (streams.cameraRefs ?? new baseObjectRef[0]).Select(r => new serverInfo()
-                        {
-                            ipAddresses = CameraElement(r).Elements("server").Select(s => s.Value).ToArray()
-                        }).ToArray()
+                        serverInfo = (streams.cameraRefs ?? new baseObjectRef[0]).SelectMany(r => CameraElement(r).Elements("server").Select(s => s.Value))
+                            .Distinct().Select(address => new serverInfo() { ipAddresses = new[] { address } }).ToArray()
                     };
                 case "getSecurityToken":
                     CameraElement(args.cameraRef);
                     return $"{Guid.NewGuid():N}-{args.tokenExpiryInSecs}";
                 case "getPtzPresets":
-                    return new cameraPtzPresets() { cameraRef = args.deviceRef, cameraPtzPreset = Presets(CameraElement(args.deviceRef)).ToArray() };
+                    return new cameraPtzPresets() { cameraRef = args.deviceRef, cameraPtzPreset = Presets(CameraElement((baseObjectRef)args.deviceRef)).ToArray() };
                 case "gotoPtzPreset":
                     XElement camera = CameraElement(args.cameraRef);
                     ptzPreset preset = args.ptzPreset;
