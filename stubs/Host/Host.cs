@@ -18,20 +18,38 @@ namespace HostStandIn
 {
     public class Host : IHostInterface, IViewerNotification
     {
-        public const int HostVersion = 20;
+        /// <summary>The version this host reports to plug-ins.</summary>
+        public int HostVersion { get; set; } = 20;
 
         private readonly TextWriter output;
         private readonly string recorderFile;
         private IPluginDescription plugin;
 
-        public DeviceInfo Recorder { get; }
+        private readonly Guid recorderId = Guid.NewGuid();
+        private readonly List<DeviceInfo> cameras = new List<DeviceInfo>();
+
+        /// <summary>The recorder's stored settings.</summary>
+        public string RecorderData { get; set; }
+
+        /// <summary>The recorder as the host's store hands it to the plug-in: a new record on each call.</summary>
+        public DeviceInfo Recorder
+        {
+            get
+            {
+                var recorder = new DeviceInfo() { HostID = recorderId, Name = "Recorder", Type = DeviceType.Driver, SerializedData = RecorderData };
+                recorder.Children.AddRange(cameras);
+                return recorder;
+            }
+        }
+
+        public IReadOnlyList<DeviceInfo> Cameras => cameras;
 
         public Host(TextWriter output, string recorderFile)
         {
             this.output = output;
             this.recorderFile = recorderFile;
             LoggingOracle.DefaultHost = this;
-            Recorder = new DeviceInfo() { Name = "Recorder", Type = DeviceType.Driver, SerializedData = File.ReadAllText(recorderFile) };
+            RecorderData = File.ReadAllText(recorderFile);
         }
 
         [STAThread]
@@ -82,7 +100,7 @@ namespace HostStandIn
                     break;
                 case "edit":
                     var device = command[1] == "recorder" ? Recorder : Camera(command[2]);
-                    Edit(device, command.Length > (device == Recorder ? 2 : 3) ? int.Parse(command.Last()) : 0);
+                    Edit(device, command.Length > (command[1] == "recorder" ? 2 : 3) ? int.Parse(command.Last()) : 0);
                     break;
                 case "preset":
                     Preset(Camera(command[1]), int.Parse(command[2]));
@@ -102,26 +120,27 @@ namespace HostStandIn
         /// <summary>Takes the recorder's cameras from the plug-in, as its children.</summary>
         public void Refresh()
         {
-            var cameras = ((IHasChildDevices)plugin).RefreshChildDevices(Recorder);
-            Recorder.Children.Clear();
-            foreach (var camera in cameras)
+            var recorder = Recorder;
+            var children = ((IHasChildDevices)plugin).RefreshChildDevices(recorder);
+            cameras.Clear();
+            foreach (var camera in children)
             {
-                camera.ParentEquipment = Recorder;
-                Recorder.Children.Add(camera);
+                camera.ParentEquipment = recorder;
+                cameras.Add(camera);
                 var settings = ((IUseDefaultConfigurationEditor)plugin).RetrieveAttributesForDefaultEditor(camera);
                 output.WriteLine($"camera {camera.ModuleAddress} '{camera.Name}': " + string.Join(", ",
                     TypeDescriptor.GetProperties(settings).Cast<PropertyDescriptor>().Select(p => $"{p.Name}={Show(p.GetValue(settings))}")));
             }
-            output.WriteLine($"{cameras.Count} cameras");
+            output.WriteLine($"{children.Count} cameras");
         }
 
         private static string Show(object value) => value is System.Collections.IEnumerable list && !(value is string) ? string.Join(" ", list.Cast<object>()) : value?.ToString();
 
         private DeviceInfo Camera(string camera)
         {
-            if (Recorder.Children.Count == 0)
+            if (cameras.Count == 0)
                 Refresh();
-            return Recorder.Children.FirstOrDefault(c => (string)c.ModuleAddress == camera || c.Name == camera) ?? throw new ArgumentException($"no camera {camera}");
+            return cameras.FirstOrDefault(c => (string)c.ModuleAddress == camera || c.Name == camera) ?? throw new ArgumentException($"no camera {camera}");
         }
 
         /// <summary>The host's default editor: the plug-in's settings object in a property grid; on close they are stored.</summary>
@@ -141,8 +160,8 @@ namespace HostStandIn
                 Application.Run(form);
             }
             device.SerializedData = editor.SerializeDeviceAttributes(device, settings);
-            if (device == Recorder)
-                File.WriteAllText(recorderFile, device.SerializedData);
+            if (device.HostID == recorderId)
+                File.WriteAllText(recorderFile, RecorderData = device.SerializedData);
             output.WriteLine($"stored {device.Name}: {device.SerializedData}");
         }
 
@@ -159,12 +178,12 @@ namespace HostStandIn
 
         public void Monitor(int seconds)
         {
-            if (Recorder.Children.Count == 0)
+            if (cameras.Count == 0)
                 Refresh();
             var connection = (IPersistedConnection)plugin;
             connection.BeginPersistedConnection(Recorder);
             Thread.Sleep(TimeSpan.FromSeconds(seconds));
-            connection.StopPersistedConnection(Recorder.HostID);
+            connection.StopPersistedConnection(recorderId);
             output.WriteLine("monitoring stopped");
         }
 
@@ -208,7 +227,7 @@ namespace HostStandIn
             }
         }
 
-        private string NameOf(Guid deviceId) => deviceId == Recorder.HostID ? Recorder.Name : Recorder.Children.FirstOrDefault(c => c.HostID == deviceId)?.Name ?? deviceId.ToString();
+        private string NameOf(Guid deviceId) => deviceId == recorderId ? "Recorder" : cameras.FirstOrDefault(c => c.HostID == deviceId)?.Name ?? deviceId.ToString();
 
         public bool VerifyPluginVersion(int requiredVersion, bool throwOnMismatch)
         {

@@ -128,9 +128,11 @@ namespace VsomServerStandIn
                         throw new Exception("Invalid username or password");
                     var created = new session() { uid = Guid.NewGuid().ToString() };
                     lock (sessions) sessions.Add(created.uid);
+                    Log.WriteLine($"login {args.username}");
                     return created;
                 case "logout":
                     lock (sessions) sessions.Remove(session);
+                    Log.WriteLine("logout");
                     return null;
                 case "getCameras":
                     cameraFilter filter = args.filter;
@@ -222,8 +224,12 @@ namespace VsomServerStandIn
             uid = Uid(c),
             name = (string)c.Attribute("name"),
             alternateId = (string)c.Attribute("alternateId"),
-            deviceState = new deviceState() { aggregateState = (aggrStateEnum)Enum.Parse(typeof(aggrStateEnum), (string)c.Attribute("state") ?? "ok") }
+            deviceState = new deviceState() { aggregateState = (aggrStateEnum)Enum.Parse(typeof(aggrStateEnum), State(c)) }
         });
+
+        /// <summary>The camera's state attribute, or its last &lt;state at="seconds"&gt; change that has come.</summary>
+        string State(XElement camera) =>
+            camera.Elements("state").Where(s => At(s) <= DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()).Select(s => s.Value).LastOrDefault() ?? (string)camera.Attribute("state") ?? "ok";
 
         XElement CameraElement(baseObjectRef r) =>
             data.Elements("camera").FirstOrDefault(c => Uid(c) == r?.refUid) ?? throw new Exception($"Unknown camera {r?.refUid}");
