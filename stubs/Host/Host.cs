@@ -25,6 +25,8 @@ namespace HostStandIn
         private readonly string recorderFile;
         private IPluginDescription plugin;
 
+        public IPluginDescription Plugin => plugin;
+
         private readonly Guid recorderId = Guid.NewGuid();
         private readonly List<DeviceInfo> cameras = new List<DeviceInfo>();
 
