@@ -1,0 +1,58 @@
+using System.Linq;
+using System.Threading;
+using CalranexPlugin.PluginDescription;
+using IXLAVO.Integriti.Integration.Interface;
+using Xunit;
+
+namespace CalranexPlugin.Tests
+{
+    public class MonitoringTests
+    {
+        const string Data = @"<vms><user name='op' password='pw' domain='' />
+            <camera alternateId='a1' name='One' state='ok'><server>10.0.0.1</server><state at='5'>critical</state></camera>
+            <camera alternateId='a2' name='Two' state='warning' />
+            <alert camera='a1' type='motion' at='5' /><alert camera='a1' type='fan_speed' at='5' />
+            <event camera='a1' type='motion_start' at='5' /><event camera='a1' type='clip_start' at='5' /></vms>";
+
+        static int Count(string text, string line) => text.Split('\n').Count(l => l.Trim() == line);
+
+        [Fact]
+        public void SelectedAlertsEventsAndStatesReachTheHostOnce()
+        {
+            using (var plugin = new PluginFixture(Data, r =>
+            {
+                r.MonitorAlerts = r.MonitorEvents = r.MonitorState = true;
+                r.ValidAlerts = "motion";
+                r.ValidEvents = "motion_start";
+            }))
+            {
+                plugin.Host.Monitor(8);
+                var text = plugin.Text;
+                Assert.Equal(1, Count(text, "state One: Normal (ok)"));
+                Assert.Equal(1, Count(text, "state Two: Normal (warning)"));
+                Assert.Equal(1, Count(text, "transition One: CoreEventMotionDetectedOpened (motion)"));
+                Assert.Equal(1, Count(text, "transition One: CoreEventMotionDetectedOpened (motion_start)"));
+                Assert.Equal(1, Count(text, "state One: Alert (critical)"));
+                Assert.DoesNotContain("fan_speed", text);
+                Assert.DoesNotContain("clip_start", text);
+                Assert.Contains("logout", plugin.Server.Log.ToString());
+            }
+        }
+
+        [Fact]
+        public void AFailedLoginIsRetriedUntilStopped()
+        {
+            using (var plugin = new PluginFixture(Data, r => { r.Password = "wrong"; r.MonitorAlerts = true; }))
+            {
+                var recorder = plugin.Host.Recorder;
+                ((IPersistedConnection)plugin.Host.Plugin).BeginPersistedConnection(recorder);
+                Assert.Contains("LogRetryingConnection", plugin.Text);
+                Assert.True(CalranexPersistedConnection.PersistedConnectionEnabled(recorder.HostID));
+                Thread.Sleep(11000);
+                Assert.Equal(2, plugin.Text.Split('\n').Count(l => l.Contains("LogLoginFailed")));
+                ((IPersistedConnection)plugin.Host.Plugin).StopPersistedConnection(recorder.HostID);
+                Assert.False(CalranexPersistedConnection.PersistedConnectionEnabled(recorder.HostID));
+            }
+        }
+    }
+}
