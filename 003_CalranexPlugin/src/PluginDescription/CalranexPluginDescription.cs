@@ -144,7 +144,7 @@ namespace CalranexPlugin.PluginDescription
             {
                 var result = IntegrationSerializeHelper.DeserializeItem<CalranexCameraData>(context.SerializedData) ?? new CalranexCameraData();
                 // Offers the camera's known stream server addresses as the choices for
-                // PreferedServer, each address used both as key and as display text.
+                // MediaServerURL, each address used both as key and as display text.
                 Reflection.GetPropertyAttribute<CalranexCameraData>(result, "MediaServerURL", result.ValidMediaServerURLs.ToDictionary(s => (object)s, s => s));
                 return result;
             }
