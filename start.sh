@@ -6,8 +6,8 @@ cd "$(dirname "$0")"
 dotnet build CalranexPlugin.slnx -nologo -v q >&2
 mono stubs/VsomServer/bin/Debug/net48/VsomServer.exe 8085 "${VMS_DATA:-stubs/VsomServer/sample-data.xml}" &
 server=$!
-trap 'kill $server 2>/dev/null' EXIT
-sleep 1
 recorder=$(mktemp --suffix=.xml)
+trap 'kill $server 2>/dev/null; rm -f "$recorder"' EXIT
+sleep 1
 cp "${RECORDER:-stubs/Host/sample-recorder.xml}" "$recorder"
 xvfb-run -a mono stubs/Host/bin/Debug/net48/Host.exe 003_CalranexPlugin/bin/Debug/net48/CalranexPlugin.dll "$recorder"

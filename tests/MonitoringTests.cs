@@ -9,10 +9,10 @@ namespace CalranexPlugin.Tests
     public class MonitoringTests
     {
         const string Data = @"<vms><user name='op' password='pw' domain='' />
-            <camera alternateId='a1' name='One' state='ok'><server>10.0.0.1</server><state at='5'>critical</state></camera>
+            <camera alternateId='a1' name='One' state='ok'><server>10.0.0.1</server><state at='7'>critical</state></camera>
             <camera alternateId='a2' name='Two' state='warning' />
-            <alert camera='a1' type='motion' at='5' /><alert camera='a1' type='fan_speed' at='5' />
-            <event camera='a1' type='motion_start' at='5' /><event camera='a1' type='clip_start' at='5' /></vms>";
+            <alert camera='a1' type='motion' at='7' /><alert camera='a1' type='fan_speed' at='7' />
+            <event camera='a1' type='motion_start' at='7' /><event camera='a1' type='clip_start' at='7' /></vms>";
 
         static int Count(string text, string line) => text.Split('\n').Count(l => l.Trim() == line);
 
@@ -26,7 +26,7 @@ namespace CalranexPlugin.Tests
                 r.ValidEvents = "motion_start";
             }))
             {
-                plugin.Host.Monitor(8);
+                plugin.Host.Monitor(10);
                 var text = plugin.Text;
                 Assert.Equal(1, Count(text, "state One: Normal (ok)"));
                 Assert.Equal(1, Count(text, "state Two: Normal (warning)"));

@@ -20,13 +20,13 @@ namespace CalranexPlugin.Tests
         public readonly ServerFixture Server;
         public readonly StringWriter Output = new StringWriter();
         public readonly Host Host;
+        private readonly string file = Path.GetTempFileName();
 
         public PluginFixture(string dataXml, Action<CalranexRecorderData> settings = null, int hostVersion = 20)
         {
             Server = new ServerFixture(dataXml);
             var recorder = new CalranexRecorderData() { Name = "Rec", Address = Server.Address, Username = "op", Password = "pw", RefreshRate = 1 };
             settings?.Invoke(recorder);
-            var file = Path.GetTempFileName();
             File.WriteAllText(file, IntegrationSerializeHelper.SerializeItem(recorder));
             Host = new Host(Output, file) { HostVersion = hostVersion };
             try
@@ -53,6 +53,7 @@ namespace CalranexPlugin.Tests
         {
             Host.Unload();
             Server.Dispose();
+            File.Delete(file);
         }
     }
 }

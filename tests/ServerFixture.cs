@@ -14,6 +14,7 @@ namespace CalranexPlugin.Tests
         public readonly VsomServer Server;
         public readonly string Address;
         public readonly StringWriter Log = new StringWriter();
+        private readonly string file = Path.GetTempFileName();
 
         public ServerFixture(string dataXml)
         {
@@ -21,13 +22,16 @@ namespace CalranexPlugin.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            var file = Path.GetTempFileName();
             File.WriteAllText(file, dataXml);
             Server = new VsomServer(port, file) { Log = Log };
             Server.Start();
             Address = "127.0.0.1:" + port;
         }
 
-        public void Dispose() => Server.Stop();
+        public void Dispose()
+        {
+            Server.Stop();
+            File.Delete(file);
+        }
     }
 }
