@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using CalranexPlugin.PluginDescription;
@@ -8,11 +9,14 @@ namespace CalranexPlugin.Tests
 {
     public class MonitoringTests
     {
-        const string Data = @"<vms><user name='op' password='pw' domain='' />
-            <camera alternateId='a1' name='One' state='ok'><server>10.0.0.1</server><state at='7'>critical</state></camera>
-            <camera alternateId='a2' name='Two' state='warning' />
-            <alert camera='a1' type='motion' at='7' /><alert camera='a1' type='fan_speed' at='7' />
-            <event camera='a1' type='motion_start' at='7' /><event camera='a1' type='clip_start' at='7' /></vms>";
+        const string Cameras = @"<vms><user name='op' password='pw' domain='' />
+            <camera alternateId='a1' name='One' state='ok'><server>10.0.0.1</server><state at='5'>critical</state></camera>
+            <camera alternateId='a2' name='Two' state='warning' />";
+
+        /// <summary>Twenty-one of each, ten a second from 5 s to 7 s, so that they come over several polls.</summary>
+        static readonly string Data = Cameras + string.Concat(Enumerable.Range(0, 21).Select(i => string.Format(CultureInfo.InvariantCulture,
+            "<alert camera='a1' type='motion' at='{0}' /><alert camera='a1' type='fan_speed' at='{0}' />" +
+            "<event camera='a1' type='motion_start' at='{1}' /><event camera='a1' type='clip_start' at='{1}' />", 5 + i / 10.0, 5.05 + i / 10.0))) + "</vms>";
 
         static int Count(string text, string line) => text.Split('\n').Count(l => l.Trim() == line);
 
@@ -30,9 +34,9 @@ namespace CalranexPlugin.Tests
                 var text = plugin.Text;
                 Assert.Equal(1, Count(text, "state One: Normal (ok)"));
                 Assert.Equal(1, Count(text, "state Two: Normal (warning)"));
-                Assert.Equal(1, Count(text, "transition One: CoreEventMotionDetectedOpened (motion)"));
-                Assert.Equal(1, Count(text, "transition One: CoreEventMotionDetectedOpened (motion_start)"));
-                Assert.Equal(1, Count(text, "state One: Alert (critical)"));
+                Assert.Equal(21, Count(text, "transition One: CoreEventMotionDetectedOpened (motion)"));
+                Assert.Equal(21, Count(text, "transition One: CoreEventMotionDetectedOpened (motion_start)"));
+                Assert.Equal(21, Count(text, "state One: Alert (critical)"));
                 Assert.DoesNotContain("fan_speed", text);
                 Assert.DoesNotContain("clip_start", text);
                 Assert.Contains("logout", plugin.Server.Log.ToString());

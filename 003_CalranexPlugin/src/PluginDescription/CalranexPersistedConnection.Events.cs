@@ -9,10 +9,12 @@ namespace CalranexPlugin.PluginDescription
         /// <summary>
         /// One poll of the server: the alerts and events raised since the last poll, of the selected
         /// types and for cameras configured under the recorder, reach the host as transitions; with
-        /// MonitorState an alert also updates its camera's state. The window then moves on.
+        /// MonitorState an alert also updates its camera's state. Both queries end at the poll's time,
+        /// where the next poll's window begins.
         /// </summary>
         private static void CheckForEvents(CalranexConnectionDetails details)
         {
+            details.ThisAlertsCheck = DateTime.UtcNow;
             if (details.LoginDetails.MonitorAlerts || details.LoginDetails.MonitorState)
             {
                 foreach (alert receivedAlert in GetAlertsSinceLastRun(details))
@@ -43,7 +45,7 @@ namespace CalranexPlugin.PluginDescription
                 }
             }
 
-            details.LastAlertsCheck = DateTime.UtcNow;
+            details.LastAlertsCheck = details.ThisAlertsCheck;
         }
     }
 }

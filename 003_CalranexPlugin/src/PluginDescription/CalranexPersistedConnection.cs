@@ -52,6 +52,8 @@ namespace CalranexPlugin.PluginDescription
                 get { return mLastAlertsCheck; }
                 set { mLastAlertsCheck = value; }
             }
+            /* The time of the poll under way: the end of its window and the start of the next one */
+            public DateTime ThisAlertsCheck { get; set; }
             public Thread CheckEventsThread
             {
                 get { return mCheckEventsThread; }
@@ -388,7 +390,7 @@ namespace CalranexPlugin.PluginDescription
                     nameSpecified = true
                 },
                 byAfterAlertTimeUTC = ((long)details.LastAlertsCheck.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds).ToString(),
-                byBeforeAlertTimeUTC = ((long)DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds).ToString()
+                byBeforeAlertTimeUTC = ((long)details.ThisAlertsCheck.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds).ToString()
             };
 
             page alertPage;
@@ -449,7 +451,7 @@ namespace CalranexPlugin.PluginDescription
                 },
                 byAfterEventTime = (long)details.LastAlertsCheck.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds,
                 byAfterEventTimeSpecified = true,
-                byBeforeEventTime = (long)DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds,
+                byBeforeEventTime = (long)details.ThisAlertsCheck.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds,
                 byBeforeEventTimeSpecified = true
             };
             
