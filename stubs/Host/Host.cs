@@ -51,6 +51,9 @@ namespace HostStandIn
             this.output = output;
             this.recorderFile = recorderFile;
             LoggingOracle.DefaultHost = this;
+            // Under Mono a control made on a thread gives it a WinForms synchronization context, and a
+            // WCF reply posted to it waits for a message loop that a blocked call never runs.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             RecorderData = File.ReadAllText(recorderFile);
         }
 
