@@ -21,6 +21,7 @@ namespace CalranexPlugin.Tests
                 Assert.Contains("gotoPtzPreset camera=a1 preset=2", plugin.Server.Log.ToString());
                 var ex = Assert.Throws<Exception>(() => plugin.Host.Preset(plugin.Camera("a1"), 7));
                 Assert.Equal("Dont have the PTZ Preset number 7 configured", ex.Message);
+                Assert.Equal(2, plugin.Text.Split('\n').Count(l => l.EndsWith("EndOperation")));
             }
         }
 

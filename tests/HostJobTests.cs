@@ -55,6 +55,12 @@ namespace CalranexPlugin.Tests
                 plugin.Host.Refresh();
                 Assert.Equal(2, Count(plugin.Server.Log.ToString(), "login op"));
                 Assert.Equal(1, Count(plugin.Server.Log.ToString(), "logout"));
+                // A session that the server no longer knows is dropped all the same.
+                plugin.Server.Restart();
+                settings.RefreshRate = 6;
+                plugin.Host.RecorderData = IntegrationSerializeHelper.SerializeItem(settings);
+                plugin.Host.Refresh();
+                Assert.Equal(3, Count(plugin.Server.Log.ToString(), "login op"));
                 LoggingOracle.SetBatchMode(recorder, false);
             }
         }

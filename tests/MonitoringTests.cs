@@ -58,5 +58,29 @@ namespace CalranexPlugin.Tests
                 Assert.False(CalranexPersistedConnection.PersistedConnectionEnabled(recorder.HostID));
             }
         }
+
+        [Fact]
+        public void AStopWhileTheRetryLogsInLeavesNothingRunning()
+        {
+            var data = "<vms><user name='op' password='pw' domain='' />" + string.Concat(Enumerable.Range(1, 40).Select(i => $"<camera alternateId='c{i}' name='C{i}' state='ok'><server>10.0.0.1</server></camera>")) + "</vms>";
+            using (var plugin = new PluginFixture(data, r => r.MonitorAlerts = true))
+            {
+                plugin.Host.Refresh();
+                var recorder = plugin.Host.Recorder;
+                var settings = recorder.SerializedData;
+                recorder.SerializedData = settings.Replace(">pw<", ">wrong<");
+                ((IPersistedConnection)plugin.Host.Plugin).BeginPersistedConnection(recorder);
+                recorder.SerializedData = settings;
+                // The retry's login has started the polling and is now reading the forty cameras' states.
+                for (int i = 0; i < 300 && !plugin.Text.Contains("LogConnected"); i++)
+                    Thread.Sleep(50);
+                ((IPersistedConnection)plugin.Host.Plugin).StopPersistedConnection(recorder.HostID);
+                for (int i = 0; i < 200 && !plugin.Text.Contains("LogLoginSucceeded"); i++)
+                    Thread.Sleep(50);
+                Thread.Sleep(500);
+                Assert.False(CalranexPersistedConnection.PersistedConnectionEnabled(recorder.HostID));
+                Assert.Contains("LogEventThreadStopped", plugin.Text.Substring(plugin.Text.IndexOf("LogConnected")));
+            }
+        }
     }
 }

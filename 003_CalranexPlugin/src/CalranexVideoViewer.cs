@@ -212,6 +212,7 @@ namespace CalranexPlugin
             ptzController.Dispose();
 
             timeUpdateTimer.Dispose();
+            this.cameraRef = null;
             this.logger.Log(this.vmdon);
         }
 

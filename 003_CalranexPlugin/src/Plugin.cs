@@ -7,6 +7,7 @@ using System.Security.Cryptography;
 using IXLAVO.Integriti.Integration.Interface;
 using IXLAVO.Integriti.Integration.Interface.InterfaceTypes;
 using System.ComponentModel;
+using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Xml.Serialization;
 
@@ -103,8 +104,14 @@ namespace CalranexPlugin
                     return;     // We didn't have it anyway.
 
                     // The session is logged out before Dispose so that the server session is
-                    // closed rather than left to time out.
-                    service.LogOut(service.authInfo);
+                    // closed rather than left to time out. If the server can't be reached or has
+                    // already ended the session, it is still disposed and dropped.
+                    try
+                    {
+                        service.LogOut(service.authInfo);
+                    }
+                    catch (CommunicationException) { }
+                    catch (TimeoutException) { }
 
                 //Not going to care about what was regsitered when calling dispose.
                 service.Dispose();

@@ -223,8 +223,9 @@ namespace CalranexPlugin.PluginDescription
                 }
             }
 
-            if (s_activePersistedConnections.TryGetValue(deviceId, out disconnectDetails))
+            if (s_activePersistedConnections.TryGetValue(deviceId, out var activeDetails))
             {
+                disconnectDetails = activeDetails;
                 Disconnect(disconnectDetails);
                 s_activePersistedConnections.Remove(deviceId);
             }
@@ -303,10 +304,14 @@ namespace CalranexPlugin.PluginDescription
 
         private static void ReconnectThreadInstance(object state)
         {
-            // The paused values are copied with ToList, so the loop can remove entries from the
-            // dictionary while it walks through them. This copy is taken without holding
-            // s_pausedPersistedConnectionsLock.
-            foreach (CalranexConnectionDetails details in s_pausedPersistedConnections.Values.ToList())
+            // The paused values are copied with ToList under s_pausedPersistedConnectionsLock, so
+            // the loop can remove entries from the dictionary while it walks through them.
+            List<CalranexConnectionDetails> pausedConnections;
+            lock (s_pausedPersistedConnectionsLock)
+            {
+                pausedConnections = s_pausedPersistedConnections.Values.ToList();
+            }
+            foreach (CalranexConnectionDetails details in pausedConnections)
             {
                 try
                 {
@@ -314,11 +319,17 @@ namespace CalranexPlugin.PluginDescription
                     {
                         lock (s_pausedPersistedConnectionsLock)
                         {
-                            s_pausedPersistedConnections.Remove(details.Identity);
+                            // A device stopped during the Login is no longer paused; what the
+                            // Login started is then undone instead of being made active.
+                            if (!s_pausedPersistedConnections.Remove(details.Identity))
+                            {
+                                Disconnect(details);
+                                continue;
+                            }
+                            // Moved from paused to active under the lock, so that
+                            // StopPersistedConnection finds it in one table or the other.
+                            s_activePersistedConnections[details.Identity] = details;
                         }
-                        // Moved from paused to active only after a successful Login, so
-                        // PersistedConnectionEnabled stays true for the whole move.
-                        s_activePersistedConnections[details.Identity] = details;
 
                         details.Logger.LogReconnected(details.Device);
                     }

@@ -57,14 +57,20 @@ namespace CalranexPlugin.PluginDescription
         {
             var vsom = CalranexSDKManager.GetServiceForDevice(deviceInfo);
             logger.BeginOperation(deviceInfo);
-            call(vsom);
-            logger.EndOperation(deviceInfo);
-            // Runs only after a successful call. If the recorder is no longer available, its
-            // cached service is disposed so that the next command makes a new one.
-            if (!CalranexSDKManager.IsAvailable(deviceInfo.HostID))
+            try
             {
-                CalranexSDKManager.DisposeService(deviceInfo.HostID);
-                logger.ReportFailure(deviceInfo);
+                call(vsom);
+            }
+            finally
+            {
+                logger.EndOperation(deviceInfo);
+                // Runs after the call, whether or not it threw. If the recorder is no longer
+                // available, its cached service is disposed so that the next command makes a new one.
+                if (!CalranexSDKManager.IsAvailable(deviceInfo.HostID))
+                {
+                    CalranexSDKManager.DisposeService(deviceInfo.HostID);
+                    logger.ReportFailure(deviceInfo);
+                }
             }
         }
     }
