@@ -4,11 +4,11 @@ using System.Runtime.InteropServices;
 namespace MPClientXMLAxLib
 {
     /// <summary>
-    /// The flags 4288 mark this as a dual, dispatchable, non-extensible interface, so calls can
+    /// The flags mark this as a dual, dispatchable, non-extensible interface, so calls can
     /// bind through the vtable; method order here fixes the slot layout and must never be changed
     /// or have members inserted.
     /// </summary>
-    [ComImport, Guid("00124E7F-187F-4609-B9C3-E3E3C8F3A784"), TypeLibType(4288)]
+    [ComImport, Guid("00124E7F-187F-4609-B9C3-E3E3C8F3A784"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IMPClientSinglePaneControl
     {
         // Methods with DispId annotations

@@ -7,7 +7,7 @@ namespace MPClientXMLAxLib
     /// Dual, dispatchable, non-extensible like the single-pane interface; the declaration order
     /// sets the vtable slots, so members must stay in this order.
     /// </summary>
-    [ComImport, Guid("F031F544-9B45-4AE5-A5C5-EE091A315F6F"), TypeLibType(4288)]
+    [ComImport, Guid("F031F544-9B45-4AE5-A5C5-EE091A315F6F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IMPClientXMLAx
     {
         // Methods with DispId attributes

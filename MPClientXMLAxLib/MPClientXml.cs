@@ -35,7 +35,7 @@ namespace MPClientXMLAxLib {
             IConnectionPoint tmp_ConnectionPoint = null;
             Guid tmp_guid = new Guid(new byte[] { 0xFF, 0xEE, 0xD8, 0x4E, 0x79, 0xEA, 0xFE, 0x48, 0xB2, 0x0E, 0x4B, 0xD5, 0xE1, 0x7F, 0x36, 0xB1 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmp_ConnectionPoint));
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -111,7 +111,7 @@ public int m_dwCookie;
             IConnectionPoint tmp_ConnectionPoint = null;
             Guid tmp_guid = new Guid(new byte[] { 0xD0, 0xBD, 0xAC, 0xB5, 0x6D, 0x16, 0x67, 0x46, 0x93, 0x6C, 0x89, 0x15, 0x1A, 0x50, 0x49, 0x19 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmp_ConnectionPoint));
+            this.m_ConnectionPoint = tmp_ConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         
