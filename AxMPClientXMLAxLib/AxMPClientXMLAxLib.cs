@@ -88,8 +88,7 @@ namespace AxMPClientXMLAxLib
             {
                 throw new AxHost.InvalidActiveXStateException("getCurrentView", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = this.ocx.getCurrentView(type);
-            return r;
+            return this.ocx.getCurrentView(type);
         }
 
         public virtual string saveCurrentViewToFile()
@@ -98,8 +97,7 @@ namespace AxMPClientXMLAxLib
             {
                 throw new AxHost.InvalidActiveXStateException("saveCurrentViewToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = this.ocx.saveCurrentViewToFile();
-            return r;
+            return this.ocx.saveCurrentViewToFile();
         }
 
         public virtual string getVersion()
@@ -108,8 +106,7 @@ namespace AxMPClientXMLAxLib
             {
                 throw new AxHost.InvalidActiveXStateException("getVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string r = this.ocx.getVersion();
-            return r;
+            return this.ocx.getVersion();
         }
 
         public virtual object getInternalControl()
@@ -118,8 +115,7 @@ namespace AxMPClientXMLAxLib
             {
                 throw new AxHost.InvalidActiveXStateException("getInternalControl", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object r = this.ocx.getInternalControl();
-            return r;
+            return this.ocx.getInternalControl();
         }
 
         public virtual object getSelectedPanes()
@@ -128,8 +124,7 @@ namespace AxMPClientXMLAxLib
             {
                 throw new AxHost.InvalidActiveXStateException("getSelectedPanes", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object r = this.ocx.getSelectedPanes();
-            return r;
+            return this.ocx.getSelectedPanes();
         }
 
         /// <summary>
@@ -141,8 +136,7 @@ namespace AxMPClientXMLAxLib
             {
                 throw new AxHost.InvalidActiveXStateException("getPane", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object r = this.ocx.getPane(x, y, flags);
-            return r;
+            return this.ocx.getPane(x, y, flags);
         }
 
         /// <summary>
@@ -154,8 +148,7 @@ namespace AxMPClientXMLAxLib
             {
                 throw new AxHost.InvalidActiveXStateException("isPaneRotation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object r = this.ocx.isPaneRotation(x, y, flags);
-            return r;
+            return this.ocx.isPaneRotation(x, y, flags);
         }
 
         public virtual void playPause(uint playFlag)
@@ -182,8 +175,7 @@ namespace AxMPClientXMLAxLib
             {
                 throw new AxHost.InvalidActiveXStateException("getSinglePaneControl", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object r = this.ocx.getSinglePaneControl();
-            return r;
+            return this.ocx.getSinglePaneControl();
         }
 
         public virtual void setView(int paneMode, string viewStreamingDetailsXml, string userUID, int opMode)
