@@ -10,4 +10,4 @@ recorder=$(mktemp --suffix=.xml)
 trap 'kill $server 2>/dev/null; rm -f "$recorder"' EXIT
 sleep 1
 cp "${RECORDER:-stubs/Host/sample-recorder.xml}" "$recorder"
-xvfb-run -a mono stubs/Host/bin/Debug/net48/Host.exe 003_CalranexPlugin/bin/Debug/net48/CalranexPlugin.dll "$recorder"
+xvfb-run -a mono stubs/Host/bin/Debug/net48/Host.exe CalranexPlugin/bin/Debug/net48/CalranexPlugin.dll "$recorder"
