@@ -25,7 +25,7 @@ namespace CalranexPlugin.PluginDescription
                     if (details.LoginDetails.MonitorAlerts)
                     {
                         var alertType = (AlertTypes)Enum.Parse(typeof(AlertTypes), receivedAlert.type.ToString());
-                        s_hostInterface.RaiseTransition(deviceInfo.HostID, TranslateAlertTypeToStringSDK(alertType), alertType.ToString());
+                        s_hostInterface.RaiseTransition(deviceInfo.HostID, TranslateAlertTypeToTransition(alertType), alertType.ToString());
                     }
 
                     if (details.LoginDetails.MonitorState)
@@ -41,7 +41,7 @@ namespace CalranexPlugin.PluginDescription
                         continue;
 
                     var eventType = (EventTypes)Enum.Parse(typeof(EventTypes), receivedEvent.type.ToString());
-                    s_hostInterface.RaiseTransition(deviceInfo.HostID, TranslateEventTypeToStringSDK(eventType), eventType.ToString());
+                    s_hostInterface.RaiseTransition(deviceInfo.HostID, TranslateEventTypeToTransition(eventType), eventType.ToString());
                 }
             }
 

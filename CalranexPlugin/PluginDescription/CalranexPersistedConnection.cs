@@ -200,7 +200,7 @@ namespace CalranexPlugin.PluginDescription
                     details.CameraDictionary[cameraRef.refUid] = deviceInfo;
                     camera alertcamera = details.Connection.DeviceManager.getCameraDetails(cameraRef);
 
-                    details.Logger.UpdateDeviceState(deviceInfo.HostID, TranslatesAggregateStateIntDeviceState(alertcamera.deviceState.aggregateState), alertcamera.deviceState.aggregateState.ToString());
+                    details.Logger.UpdateDeviceState(deviceInfo.HostID, TranslateAggregateStateToDeviceState(alertcamera.deviceState.aggregateState), alertcamera.deviceState.aggregateState.ToString());
                 }
             }
         }
@@ -433,7 +433,7 @@ namespace CalranexPlugin.PluginDescription
                 /* get alert details to return the current status */
                 camera alertcamera = details.Connection.DeviceManager.getCameraDetails(theAlert.deviceRef);
                 
-                details.Logger.UpdateDeviceState(deviceInfo, details.Device, TranslatesAggregateStateIntDeviceState(alertcamera.deviceState.aggregateState), alertcamera.deviceState.aggregateState.ToString());
+                details.Logger.UpdateDeviceState(deviceInfo, details.Device, TranslateAggregateStateToDeviceState(alertcamera.deviceState.aggregateState), alertcamera.deviceState.aggregateState.ToString());
             }
             catch (Exception ex)
             {
@@ -496,7 +496,7 @@ namespace CalranexPlugin.PluginDescription
         /// Returns DisarmState for hardware and server alerts, DisconnectedState for device status,
         /// and specific transitions for motion and analytics. Every other alert type maps to None.
         /// </summary>
-        private static Transitions TranslateAlertTypeToStringSDK(AlertTypes alertType)
+        private static Transitions TranslateAlertTypeToTransition(AlertTypes alertType)
         {
             switch (alertType)
             {
@@ -562,7 +562,7 @@ namespace CalranexPlugin.PluginDescription
         /// Types with no specific mapping, including any enum value added later, fall through to
         /// Unknown.
         /// </summary>
-        private static Transitions TranslateEventTypeToStringSDK(EventTypes eventType)
+        private static Transitions TranslateEventTypeToTransition(EventTypes eventType)
         {
             switch (eventType)
             {
@@ -640,7 +640,7 @@ namespace CalranexPlugin.PluginDescription
         /// <summary>
         /// ok and warning count as Normal, critical as Alert; any other value counts as Offline.
         /// </summary>
-        private static DeviceState TranslatesAggregateStateIntDeviceState(aggrStateEnum aggregateState)
+        private static DeviceState TranslateAggregateStateToDeviceState(aggrStateEnum aggregateState)
         {
             switch (aggregateState)
             {
