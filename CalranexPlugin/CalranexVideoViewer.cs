@@ -21,7 +21,7 @@ namespace CalranexPlugin
         private readonly LoggingOracle logger;
         private StreamMode selectedViewerMode;
         private readonly CalranexRecorderData settings;
-        private readonly DeviceInfo vmdon;
+        private readonly DeviceInfo deviceInfo;
         private IViewerNotification viewerNotification;
 
         private VsomServices vsom;
@@ -51,7 +51,7 @@ namespace CalranexPlugin
 
         public CalranexVideoViewer(DeviceInfo deviceInfo)
         {
-            this.vmdon = deviceInfo;
+            this.deviceInfo = deviceInfo;
             this.settings = IntegrationSerializeHelper.DeserializeItem<CalranexRecorderData>(deviceInfo.ParentEquipment.SerializedData);
             this.cameraData = IntegrationSerializeHelper.DeserializeItem<CalranexCameraData>(deviceInfo.SerializedData) ?? new CalranexCameraData();
             this.logger = new LoggingOracle(this.GetType().Assembly, this.GetType().Namespace, this.settings.Name);
@@ -91,7 +91,7 @@ namespace CalranexPlugin
 
             errorControl.VideoControl(vxControl);
 
-            this.logger.Log(this.vmdon);
+            this.logger.Log(this.deviceInfo);
 
             // The single-pane interface is fetched before EndInit, and the layout must be created
             // before the title, timestamp and indicator options can be applied.
@@ -107,7 +107,7 @@ namespace CalranexPlugin
             }
             catch (Exception ex)
             {
-                this.logger.Error(string.Format("Error showing video title for device {0}", this.vmdon.Path), ex);
+                this.logger.Error(string.Format("Error showing video title for device {0}", this.deviceInfo.Path), ex);
             }
 
             // explicityly enable timestamp
@@ -117,7 +117,7 @@ namespace CalranexPlugin
             }
             catch (Exception ex)
             {
-                this.logger.Error(string.Format("Error showing timestamp for device {0}", this.vmdon.Path), ex);
+                this.logger.Error(string.Format("Error showing timestamp for device {0}", this.deviceInfo.Path), ex);
             }
 
             // explicityly enable network status indicator
@@ -127,10 +127,10 @@ namespace CalranexPlugin
             }
             catch (Exception ex)
             {
-                this.logger.Error(string.Format("Error showing network indicator for device {0}", this.vmdon.Path), ex);
+                this.logger.Error(string.Format("Error showing network indicator for device {0}", this.deviceInfo.Path), ex);
             }
 
-            this.logger.Log(this.vmdon);
+            this.logger.Log(this.deviceInfo);
 
             vxControl.EndInit();
 
@@ -141,25 +141,25 @@ namespace CalranexPlugin
 
         public bool Connect(bool wait)
         {
-            this.vsom = CalranexSDKManager.GetServiceForDevice(this.vmdon.ParentEquipment);
+            this.vsom = CalranexSDKManager.GetServiceForDevice(this.deviceInfo.ParentEquipment);
 
-            this.logger.Log(this.vmdon);
+            this.logger.Log(this.deviceInfo);
 
             // get track/stream URL for new device
 
-            playbackResourcePath = $"vsom://{cameraData.MediaServerURL ?? settings.Address}/media/device/{vmdon.ModuleAddress}";
+            playbackResourcePath = $"vsom://{cameraData.MediaServerURL ?? settings.Address}/media/device/{deviceInfo.ModuleAddress}";
 
             // get hostname and object ref from device address
-            this.cameraRef = CalranexRefreshChildDevices.GetCameraRef(this.vsom, vmdon.ModuleAddress as string);
+            this.cameraRef = CalranexRefreshChildDevices.GetCameraRef(this.vsom, deviceInfo.ModuleAddress as string);
 
             // This should never happen.
             if (cameraRef == null)
             {
-                ThrowException(string.Format(Strings.InvalidDeviceAddress, vmdon.Path));
+                ThrowException(string.Format(Strings.InvalidDeviceAddress, deviceInfo.Path));
             }
 
             // get the security token for the device
-            this.logger.Log(this.vmdon);
+            this.logger.Log(this.deviceInfo);
 
             // The token lifetime is configured in minutes and converted to whole seconds. For
             // example, 30 minutes becomes 1800.
@@ -213,7 +213,7 @@ namespace CalranexPlugin
 
             timeUpdateTimer.Dispose();
             this.cameraRef = null;
-            this.logger.Log(this.vmdon);
+            this.logger.Log(this.deviceInfo);
         }
 
         #endregion ICCTVVideoViewer Members
@@ -230,7 +230,7 @@ namespace CalranexPlugin
             // is reset every time.
             if (this.selectedViewerMode != StreamMode.Live)
             {
-                this.logger.Log(this.vmdon);
+                this.logger.Log(this.deviceInfo);
 
                 vxControlPane.LaunchUrl(this.playbackResourcePath, this.securityToken, 0);
 
@@ -255,7 +255,7 @@ namespace CalranexPlugin
         {
             errorControl.Hide();
 
-            this.logger.Info(this.vmdon, command);
+            this.logger.Info(this.deviceInfo, command);
 
             if (command == PlaybackCommand.NextClip)
             {
@@ -280,7 +280,7 @@ namespace CalranexPlugin
             {
                 ptzController.Reset();
 
-                this.logger.Log(this.vmdon, playbackTime);
+                this.logger.Log(this.deviceInfo, playbackTime);
 
                 // SeekUTC takes milliseconds since the Unix epoch in UTC; playbackTime is already
                 // UTC, so no offset is applied. Example: 1970-01-01 00:00:01 UTC seeks to 1000.
@@ -330,7 +330,7 @@ namespace CalranexPlugin
                     vxControlPane.StepByFrame(-1);
                     break;
                 default:
-                    ThrowException(String.Format(Strings.PlaybackCommandNotSupported, command, this.vmdon.Path));
+                    ThrowException(String.Format(Strings.PlaybackCommandNotSupported, command, this.deviceInfo.Path));
                     break;
             }
 
@@ -370,12 +370,12 @@ namespace CalranexPlugin
             var clip = this.vsom.ClipService.getClipInfos(filter)?.items?.FirstOrDefault() as clipInfo;
             if (clip == null)
             {
-                errorControl.Show($"There is no later clip for {this.vmdon.Path}.");
+                errorControl.Show($"There is no later clip for {this.deviceInfo.Path}.");
                 return;
             }
 
             var start = epoch.AddMilliseconds(clip.startTimeUTC);
-            this.logger.Info(this.vmdon, "next clip", start.ToString("o"));
+            this.logger.Info(this.deviceInfo, "next clip", start.ToString("o"));
             GotoPlaybackTime(start, this.selectedViewerMode == StreamMode.Playback);
         }
 
@@ -395,7 +395,7 @@ namespace CalranexPlugin
             }
 
             
-            logger.Info(this.vmdon, command, argument);
+            logger.Info(this.deviceInfo, command, argument);
 
             // In playback, or when digital scanning is enabled, PTZ commands go to the digital
             // controller that pans and zooms the displayed image rather than moving the camera.
@@ -458,7 +458,7 @@ namespace CalranexPlugin
                     break;
 
                 default:
-                    throw new Exception(String.Format(Strings.PtzCommandNotSupported, command, this.vmdon.Path));
+                    throw new Exception(String.Format(Strings.PtzCommandNotSupported, command, this.deviceInfo.Path));
                     
             }
         }
@@ -472,7 +472,7 @@ namespace CalranexPlugin
                 ConfigurePTZ();
             }
 
-            this.logger.Info(this.vmdon, preset);
+            this.logger.Info(this.deviceInfo, preset);
 
             ptzControl.GotoPreset(preset, securityToken);
         }
@@ -480,10 +480,10 @@ namespace CalranexPlugin
 
         private void ConfigurePTZ()
         {
-            this.logger.Log(Priority.Debug, "Configuring PTZ for " + this.vmdon.Path + ".");
+            this.logger.Log(Priority.Debug, "Configuring PTZ for " + this.deviceInfo.Path + ".");
             // The base URL ends at "/media/device/" and the module address is passed separately.
             // Unlike playbackResourcePath, it is not appended here.
-            ptzControl.Init(String.Format( @"vsom://{0}/media/device/", this.cameraData.MediaServerURL ?? this.settings.Address), this.vmdon.ModuleAddress as string, this.securityToken);
+            ptzControl.Init(String.Format( @"vsom://{0}/media/device/", this.cameraData.MediaServerURL ?? this.settings.Address), this.deviceInfo.ModuleAddress as string, this.securityToken);
             this.ptzConfigured = true;
         }
 
@@ -499,11 +499,11 @@ namespace CalranexPlugin
 
             if (hasAudio == 0)
             {
-                this.logger.Log(Priority.Warning, String.Format(Strings.AudioCommandNotSupported, command, this.vmdon.Path));
+                this.logger.Log(Priority.Warning, String.Format(Strings.AudioCommandNotSupported, command, this.deviceInfo.Path));
                 return;
             }
 
-            this.logger.Info(this.vmdon, command, argument);
+            this.logger.Info(this.deviceInfo, command, argument);
 
             if (!vxVolumeInitialised)
             {
@@ -538,14 +538,14 @@ namespace CalranexPlugin
                     break;
 
                 default:
-                    throw new Exception(String.Format(Strings.AudioCommandNotSupported, command, this.vmdon.Path));
+                    throw new Exception(String.Format(Strings.AudioCommandNotSupported, command, this.deviceInfo.Path));
             }
         }
 
         private void InitAudioSettings()
         {
 
-            this.logger.Log(this.vmdon);
+            this.logger.Log(this.deviceInfo);
 
             // Assume default track volume is 50
             audioVolume = 50;
@@ -585,7 +585,7 @@ namespace CalranexPlugin
 
             vxControlPane.SetAudioVolume(audioVolume);
 
-            this.logger.Log(this.vmdon, audioVolume);
+            this.logger.Log(this.deviceInfo, audioVolume);
         }
 
 
