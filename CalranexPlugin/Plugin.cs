@@ -123,9 +123,9 @@ namespace CalranexPlugin
         /// <summary>
         /// This method handles creating, registering and returning VsomServices object based on given #@PRODUCT_NAME@# device, and persistence settings.
         /// </summary>
-        private static VsomServices RegisterNewVSOMObject(LoggingOracle looLogging, DeviceInfo calranexDevice, CalranexRecorderData cRecorderData)
+        private static VsomServices RegisterNewVSOMObject(LoggingOracle loggingOracle, DeviceInfo calranexDevice, CalranexRecorderData cRecorderData)
         {          
-            looLogging.LogMessage($"Connecting to '{cRecorderData.Address}' with user '{cRecorderData.Username}'", StatusMessage.LOG_LEVEL_TRACE);
+            loggingOracle.LogMessage($"Connecting to '{cRecorderData.Address}' with user '{cRecorderData.Username}'", StatusMessage.LOG_LEVEL_TRACE);
             return new VsomServices(cRecorderData.Address, cRecorderData.Username, cRecorderData.Password, cRecorderData.Domain, true, true);
         }
         /// <summary>
@@ -140,11 +140,11 @@ namespace CalranexPlugin
                 // overlay flag, forces the service to be rebuilt.
                 var dataObject = IntegrationSerializeHelper.DeserializeItem<CalranexRecorderData>(calranexDevice.SerializedData);
                 var loggingOracle = IXLAVO.Integration.Util.LoggingOracle.GetInstance(PluginDescription.CalranexPluginDescription.IntegrationName, PluginDescription.CalranexPluginDescription.REQUIRED_VERSION_NUMBER.ToString(), IntegrationSerializeHelper.SerializeItem(dataObject));
-                if (_deviceDictionary.TryGetValue(calranexDevice.HostID, out var tempDevice))
+                if (_deviceDictionary.TryGetValue(calranexDevice.HostID, out var cachedDevice))
                 {
                     // This comparison is on strings, so it checks the serialized settings by
                     // content and not by reference.
-                    if (tempDevice.SerializedData != calranexDevice.SerializedData)
+                    if (cachedDevice.SerializedData != calranexDevice.SerializedData)
                     {
                         // We have an object and the connection details are different so lets remake it.
                         loggingOracle.LogMessage($"Settings have changed, recreating SDK", StatusMessage.LOG_LEVEL_TRACE);
@@ -158,10 +158,10 @@ namespace CalranexPlugin
                 
                 // This service is reused only when the settings are unchanged, because
                 // DisposeService has already removed the entry if they changed.
-                if (_serviceDictionary.TryGetValue(calranexDevice.HostID, out var _tmpService))
+                if (_serviceDictionary.TryGetValue(calranexDevice.HostID, out var cachedService))
                 {
                     loggingOracle.LogMessage($"Re-using SDK for '{dataObject.Address}'", StatusMessage.LOG_LEVEL_TRACE);
-                    return _tmpService;
+                    return cachedService;
                 }
 
                 // If we hit this point we are getting a new Service object.
