@@ -12,7 +12,7 @@ namespace CalranexPlugin.PluginDescription
     {
         public static bool InvokeCommand(DeviceInfo deviceInfo, long commandId, string serializedCommandData)
         {
-            LoggingOracle.LogInfo(CalranexPluginDescription.IntegrationName, 20, false);
+            LoggingOracle.LogInfo(CalranexPluginDescription.IntegrationName, CalranexPluginDescription.REQUIRED_VERSION_NUMBER, false);
             var command = IntegrationSerializeHelper.DeserializeItem<BaseCommand>(serializedCommandData);
 
             // A recorder runs its own commands; any other device is assumed to be a camera and its
