@@ -1,6 +1,7 @@
 // Stand-in for the Calranex video server (it commands cameras, so it is not rebuilt): serves SOAP 1.1
 // over HTTP on 127.0.0.1 and answers only the operations that the plug-in calls, from an XML data file.
-// Requests and replies are read and written with part 004's types and the XmlSerializer.
+// Requests and replies are read and written with the SOAP client's types
+// (Calranex.OBMEREN.VSOMWebService2) and the XmlSerializer.
 using System;
 using System.Collections.Generic;
 using System.IO;
